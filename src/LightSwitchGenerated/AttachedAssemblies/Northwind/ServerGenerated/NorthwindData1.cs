@@ -7,7 +7,6 @@ using Microsoft.LightSwitch.Framework.Base;
 using Microsoft.LightSwitch.Details;
 using Microsoft.LightSwitch.Details.Framework;
 using Microsoft.LightSwitch.Details.Framework.Base;
-using Microsoft.LightSwitch.Details.Framework.Data;
 using LightSwitchApplication;
 namespace LightSwitchApplication
 {

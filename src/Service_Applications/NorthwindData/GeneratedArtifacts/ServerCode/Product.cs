@@ -1,12 +1,6 @@
 using System;
 using System.ComponentModel;
-using Microsoft.LightSwitch.Framework.Contracts;
-using Microsoft.LightSwitch.Utilities.Contracts;
-using Microsoft.LightSwitch.Framework.Client;
 using Microsoft.LightSwitch;
-using Microsoft.LightSwitch.Presentation;
-using Microsoft.LightSwitch.Presentation.Extensions;
-using xps = Microsoft.LightSwitch.Presentation.Serialization;
 
 namespace LightSwitchApplication
 {
