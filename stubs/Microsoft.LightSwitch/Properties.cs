@@ -89,8 +89,7 @@ namespace Microsoft.LightSwitch.Details.Framework
             {
                 throw new InvalidOperationException("No entity of " + entitySetName + " has the key " + string.Join(", ", key) + ".");
             }
-            var entitySet = (EntitySet<TEntity>)details.Service.GetType().GetProperty(entitySetName).GetValue(details.Service);
-            return entitySet.Load(implementation);
+            return details.EntitySet<TEntity>().Load(implementation);
         }
 
         public sealed class Data : DetailsData
