@@ -165,11 +165,13 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         /// <summary>
         /// Stores the implementation entity of the related entity through the generated setter, and fixes up the related collections.
+        /// The current one is loaded first, so that a change from it, to null too, is seen.
         /// </summary>
         public void SetImplementationValue<TRelated, TRelatedDetails>(EntityReferenceProperty<TEntity, TDetails, TRelated>.Entry entry, ref EntityReferenceProperty<TEntity, TDetails, TRelated>.Data data, Action<TImplementation, IEntityImplementation> setter, TRelated value)
             where TRelated : EntityObject<TRelated, TRelatedDetails>
             where TRelatedDetails : EntityDetails<TRelated, TRelatedDetails>, new()
         {
+            GetImplementationValue<TRelated, TRelatedDetails>(entry, ref data);
             setter(ImplementationEntity, value?.Details.Implementation);
             DataService.Context.ChangeTracker.DetectChanges();
         }

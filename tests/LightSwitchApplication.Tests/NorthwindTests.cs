@@ -134,10 +134,13 @@ INSERT INTO Products VALUES (5, 'Chef Anton''s Gumbo Mix', 2, 2, '36 boxes', 21.
         [Fact]
         public void SettingTheManager_MovesTheEmployeeBetweenReports()
         {
-            var fuller = workspace.NorthwindData.Employees_Single(2);
             var nancy = workspace.NorthwindData.Employees_Single(1);
+            nancy.Employee1 = null;
+            Assert.Null(nancy.Employee1);
+            var fuller = workspace.NorthwindData.Employees_Single(2);
             var janet = workspace.NorthwindData.Employees_Single(3);
             Assert.Contains(janet, fuller.Employees);
+            Assert.DoesNotContain(nancy, fuller.Employees);
 
             janet.Employee1 = nancy;
 
