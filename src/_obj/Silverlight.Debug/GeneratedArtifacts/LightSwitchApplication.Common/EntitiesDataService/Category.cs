@@ -126,22 +126,22 @@ namespace LightSwitchApplication
         public sealed new class DetailsClass : Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Category, Category.DetailsClass, Category.DetailsClass.IImplementation, Category.DetailsClass.PropertySet, Microsoft.LightSwitch.Details.Framework.EntityCommandSet<Category, Category.DetailsClass>, Microsoft.LightSwitch.Details.Framework.EntityMethodSet<Category, Category.DetailsClass>>
         {
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private static readonly Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Category, Category.DetailsClass>.Entry __CategoryEntry = new Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Category, Category.DetailsClass>.Entry(new System.Func<EntitySet<Category>, Category>(__Category_CreateNew), new System.Action<Category>(__Category_Created), new System.Func<Category, bool>(__Category_AllowSaveWithErrors)) /* EntityEntry */;
+            private static readonly Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Category, Category.DetailsClass>.Entry __CategoryEntry = new Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Category, Category.DetailsClass>.Entry(new System.Func<EntitySet<Category>, Category>(__Category_CreateNew), new System.Action<Category>(__Category_Created), new System.Func<Category, bool>(__Category_AllowSaveWithErrors));
 
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, int>.Data _CategoryID /* BackingStorage */;
+            private Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, int>.Data _CategoryID;
 
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, string>.Data _CategoryName /* BackingStorage */;
+            private Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, string>.Data _CategoryName;
 
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, string>.Data _Description /* BackingStorage */;
+            private Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, string>.Data _Description;
 
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, byte[]>.Data _Picture /* BackingStorage */;
+            private Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, byte[]>.Data _Picture;
 
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Category, Category.DetailsClass, Product>.Data _Products /* BackingStorage */;
+            private Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Category, Category.DetailsClass, Product>.Data _Products;
 
             private static Category __Category_CreateNew(Microsoft.LightSwitch.Framework.EntitySet<Category> es)
             {
@@ -160,7 +160,7 @@ namespace LightSwitchApplication
 
             static DetailsClass()
             {
-                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, int>.Entry __CategoryID = Category.DetailsClass.PropertySetProperties.CategoryID /* StorageEntry */;
+                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, int>.Entry __CategoryID = Category.DetailsClass.PropertySetProperties.CategoryID;
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -254,19 +254,19 @@ namespace LightSwitchApplication
             internal class PropertySetProperties
             {
                 [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-                public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, int>.Entry CategoryID = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, int>.Entry("CategoryID", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Category.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, int>.Data>(_CategoryID_Stub), new System.Func<Category, bool>(_CategoryID_ComputeIsReadOnly), new System.Action<Category, Microsoft.LightSwitch.EntityValidationResultsBuilder>(_CategoryID_Validate), new System.Func<Category.DetailsClass, int>(_CategoryID_GetImplementationValue), default(System.Action<Category.DetailsClass, int>), new System.Action<Category>(_CategoryID_OnValueChanged)) /* StorageEntry */;
+                public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, int>.Entry CategoryID = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, int>.Entry("CategoryID", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Category.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, int>.Data>(_CategoryID_Stub), new System.Func<Category, bool>(_CategoryID_ComputeIsReadOnly), new System.Action<Category, Microsoft.LightSwitch.EntityValidationResultsBuilder>(_CategoryID_Validate), new System.Func<Category.DetailsClass, int>(_CategoryID_GetImplementationValue), default(System.Action<Category.DetailsClass, int>), new System.Action<Category>(_CategoryID_OnValueChanged));
 
                 [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-                public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, string>.Entry CategoryName = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, string>.Entry("CategoryName", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Category.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, string>.Data>(_CategoryName_Stub), new System.Func<Category, bool>(_CategoryName_ComputeIsReadOnly), new System.Action<Category, Microsoft.LightSwitch.EntityValidationResultsBuilder>(_CategoryName_Validate), new System.Func<Category.DetailsClass, string>(_CategoryName_GetImplementationValue), new System.Action<Category.DetailsClass, string>(_CategoryName_SetImplementationValue), new System.Action<Category>(_CategoryName_OnValueChanged)) /* StorageEntry */;
+                public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, string>.Entry CategoryName = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, string>.Entry("CategoryName", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Category.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, string>.Data>(_CategoryName_Stub), new System.Func<Category, bool>(_CategoryName_ComputeIsReadOnly), new System.Action<Category, Microsoft.LightSwitch.EntityValidationResultsBuilder>(_CategoryName_Validate), new System.Func<Category.DetailsClass, string>(_CategoryName_GetImplementationValue), new System.Action<Category.DetailsClass, string>(_CategoryName_SetImplementationValue), new System.Action<Category>(_CategoryName_OnValueChanged));
 
                 [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-                public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, string>.Entry Description = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, string>.Entry("Description", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Category.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, string>.Data>(_Description_Stub), new System.Func<Category, bool>(_Description_ComputeIsReadOnly), new System.Action<Category, Microsoft.LightSwitch.EntityValidationResultsBuilder>(_Description_Validate), new System.Func<Category.DetailsClass, string>(_Description_GetImplementationValue), new System.Action<Category.DetailsClass, string>(_Description_SetImplementationValue), new System.Action<Category>(_Description_OnValueChanged)) /* StorageEntry */;
+                public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, string>.Entry Description = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, string>.Entry("Description", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Category.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, string>.Data>(_Description_Stub), new System.Func<Category, bool>(_Description_ComputeIsReadOnly), new System.Action<Category, Microsoft.LightSwitch.EntityValidationResultsBuilder>(_Description_Validate), new System.Func<Category.DetailsClass, string>(_Description_GetImplementationValue), new System.Action<Category.DetailsClass, string>(_Description_SetImplementationValue), new System.Action<Category>(_Description_OnValueChanged));
 
                 [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-                public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, byte[]>.Entry Picture = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, byte[]>.Entry("Picture", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Category.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, byte[]>.Data>(_Picture_Stub), new System.Func<Category, bool>(_Picture_ComputeIsReadOnly), new System.Action<Category, Microsoft.LightSwitch.EntityValidationResultsBuilder>(_Picture_Validate), new System.Func<Category.DetailsClass, byte[]>(_Picture_GetImplementationValue), new System.Action<Category.DetailsClass, byte[]>(_Picture_SetImplementationValue), new System.Action<Category>(_Picture_OnValueChanged)) /* StorageEntry */;
+                public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, byte[]>.Entry Picture = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, byte[]>.Entry("Picture", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Category.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, byte[]>.Data>(_Picture_Stub), new System.Func<Category, bool>(_Picture_ComputeIsReadOnly), new System.Action<Category, Microsoft.LightSwitch.EntityValidationResultsBuilder>(_Picture_Validate), new System.Func<Category.DetailsClass, byte[]>(_Picture_GetImplementationValue), new System.Action<Category.DetailsClass, byte[]>(_Picture_SetImplementationValue), new System.Action<Category>(_Picture_OnValueChanged));
 
                 [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-                public static readonly Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Category, Category.DetailsClass, Product>.Entry Products = new Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Category, Category.DetailsClass, Product>.Entry("Products", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Category.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Category, Category.DetailsClass, Product>.Data>(_Products_Stub), new System.Func<Category.DetailsClass, System.Collections.Generic.IEnumerable<Product>>(_Products_GetReferencedEntities), new System.Func<Category.DetailsClass, System.Collections.IEnumerable>(_Products_GetEntityCollection)) /* CollectionEntry */;
+                public static readonly Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Category, Category.DetailsClass, Product>.Entry Products = new Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Category, Category.DetailsClass, Product>.Entry("Products", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<Category.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<Category, Category.DetailsClass, Product>.Data>(_Products_Stub), new System.Func<Category.DetailsClass, System.Collections.Generic.IEnumerable<Product>>(_Products_GetReferencedEntities), new System.Func<Category.DetailsClass, System.Collections.IEnumerable>(_Products_GetEntityCollection));
 
                 private static void _CategoryID_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Category.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Category, Category.DetailsClass, int>.Data> superCall, Category.DetailsClass @this, System.Object state)
                 {
@@ -285,7 +285,7 @@ namespace LightSwitchApplication
 
                 private static int _CategoryID_GetImplementationValue(Category.DetailsClass implementation)
                 {
-                    return implementation.ImplementationEntity.CategoryID /* PrimitiveHookup */;
+                    return implementation.ImplementationEntity.CategoryID;
                 }
 
                 private static void _CategoryID_OnValueChanged(Category e)
@@ -309,12 +309,12 @@ namespace LightSwitchApplication
 
                 private static string _CategoryName_GetImplementationValue(Category.DetailsClass implementation)
                 {
-                    return implementation.ImplementationEntity.CategoryName /* PrimitiveHookup */;
+                    return implementation.ImplementationEntity.CategoryName;
                 }
 
                 private static void _CategoryName_SetImplementationValue(Category.DetailsClass implementation, string value)
                 {
-                    implementation.ImplementationEntity.CategoryName /* PrimitiveHookup */ = value;
+                    implementation.ImplementationEntity.CategoryName = value;
                 }
 
                 private static void _CategoryName_OnValueChanged(Category e)
@@ -338,12 +338,12 @@ namespace LightSwitchApplication
 
                 private static string _Description_GetImplementationValue(Category.DetailsClass implementation)
                 {
-                    return implementation.ImplementationEntity.Description /* PrimitiveHookup */;
+                    return implementation.ImplementationEntity.Description;
                 }
 
                 private static void _Description_SetImplementationValue(Category.DetailsClass implementation, string value)
                 {
-                    implementation.ImplementationEntity.Description /* PrimitiveHookup */ = value;
+                    implementation.ImplementationEntity.Description = value;
                 }
 
                 private static void _Description_OnValueChanged(Category e)
@@ -367,12 +367,12 @@ namespace LightSwitchApplication
 
                 private static byte[] _Picture_GetImplementationValue(Category.DetailsClass implementation)
                 {
-                    return implementation.ImplementationEntity.Picture /* PrimitiveHookup */;
+                    return implementation.ImplementationEntity.Picture;
                 }
 
                 private static void _Picture_SetImplementationValue(Category.DetailsClass implementation, byte[] value)
                 {
-                    implementation.ImplementationEntity.Picture /* PrimitiveHookup */ = value;
+                    implementation.ImplementationEntity.Picture = value;
                 }
 
                 private static void _Picture_OnValueChanged(Category e)
@@ -391,7 +391,7 @@ namespace LightSwitchApplication
 
                 private static System.Collections.IEnumerable _Products_GetEntityCollection(Category.DetailsClass implementation)
                 {
-                    return (implementation.ImplementationEntity.Products /* CollectionHookup */);
+                    return implementation.ImplementationEntity.Products;
                 }
             }
 
