@@ -447,8 +447,7 @@ namespace LightSwitchApplication
             
             static private bool __Employee_AllowSaveWithErrors(global::LightSwitchApplication.Employee e)
             {
-                bool result = false;
-                return result;
+                return false;
             }
             
             /// <summary>
@@ -742,8 +741,7 @@ namespace LightSwitchApplication
 
                 static private bool _EmployeeID_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 static private void _EmployeeID_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -769,8 +767,7 @@ namespace LightSwitchApplication
 
                 static private bool _LastName_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 static private void _LastName_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -801,8 +798,7 @@ namespace LightSwitchApplication
 
                 static private bool _FirstName_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 static private void _FirstName_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -833,8 +829,7 @@ namespace LightSwitchApplication
 
                 static private bool _Title_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 static private void _Title_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -865,8 +860,7 @@ namespace LightSwitchApplication
 
                 static private bool _TitleOfCourtesy_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 static private void _TitleOfCourtesy_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -897,8 +891,7 @@ namespace LightSwitchApplication
 
                 static private bool _BirthDate_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 static private void _BirthDate_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -929,8 +922,7 @@ namespace LightSwitchApplication
 
                 static private bool _HireDate_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 static private void _HireDate_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -961,8 +953,7 @@ namespace LightSwitchApplication
 
                 static private bool _Address_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 static private void _Address_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -993,8 +984,7 @@ namespace LightSwitchApplication
 
                 static private bool _City_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 static private void _City_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1025,8 +1015,7 @@ namespace LightSwitchApplication
 
                 static private bool _Region_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 static private void _Region_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1057,8 +1046,7 @@ namespace LightSwitchApplication
 
                 static private bool _PostalCode_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 static private void _PostalCode_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1089,8 +1077,7 @@ namespace LightSwitchApplication
 
                 static private bool _Country_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 static private void _Country_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1121,8 +1108,7 @@ namespace LightSwitchApplication
 
                 static private bool _HomePhone_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 static private void _HomePhone_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1153,8 +1139,7 @@ namespace LightSwitchApplication
 
                 static private bool _Extension_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 static private void _Extension_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1185,8 +1170,7 @@ namespace LightSwitchApplication
 
                 static private bool _Photo_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 static private void _Photo_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1217,8 +1201,7 @@ namespace LightSwitchApplication
 
                 static private bool _Notes_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 static private void _Notes_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1249,8 +1232,7 @@ namespace LightSwitchApplication
 
                 static private bool _PhotoPath_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 static private void _PhotoPath_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -1299,8 +1281,7 @@ namespace LightSwitchApplication
 
                 static private bool _Employee1_ComputeIsReadOnly(global::LightSwitchApplication.Employee e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 static private void _Employee1_Validate(global::LightSwitchApplication.Employee e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)

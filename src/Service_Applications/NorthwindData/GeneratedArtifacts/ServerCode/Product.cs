@@ -234,8 +234,7 @@ namespace LightSwitchApplication
             
             private static bool __Product_AllowSaveWithErrors(global::LightSwitchApplication.Product e)
             {
-                bool retVal = false;
-                return retVal;
+                return false;
             }
             
             public DetailsClass()
@@ -484,8 +483,7 @@ namespace LightSwitchApplication
                 
                 private static bool _ProductID_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
                 {
-                    bool retVal = false;
-                    return retVal;
+                    return false;
                 }
                 
                 private static void _ProductID_Validate(global::LightSwitchApplication.Product e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -508,8 +506,7 @@ namespace LightSwitchApplication
                 
                 private static bool _ProductName_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
                 {
-                    bool retVal = false;
-                    return retVal;
+                    return false;
                 }
                 
                 private static void _ProductName_Validate(global::LightSwitchApplication.Product e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -537,8 +534,7 @@ namespace LightSwitchApplication
                 
                 private static bool _SupplierID_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
                 {
-                    bool retVal = false;
-                    return retVal;
+                    return false;
                 }
                 
                 private static void _SupplierID_Validate(global::LightSwitchApplication.Product e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -566,8 +562,7 @@ namespace LightSwitchApplication
                 
                 private static bool _QuantityPerUnit_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
                 {
-                    bool retVal = false;
-                    return retVal;
+                    return false;
                 }
                 
                 private static void _QuantityPerUnit_Validate(global::LightSwitchApplication.Product e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -595,8 +590,7 @@ namespace LightSwitchApplication
                 
                 private static bool _UnitPrice_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
                 {
-                    bool retVal = false;
-                    return retVal;
+                    return false;
                 }
                 
                 private static void _UnitPrice_Validate(global::LightSwitchApplication.Product e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -624,8 +618,7 @@ namespace LightSwitchApplication
                 
                 private static bool _UnitsInStock_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
                 {
-                    bool retVal = false;
-                    return retVal;
+                    return false;
                 }
                 
                 private static void _UnitsInStock_Validate(global::LightSwitchApplication.Product e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -653,8 +646,7 @@ namespace LightSwitchApplication
                 
                 private static bool _UnitsOnOrder_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
                 {
-                    bool retVal = false;
-                    return retVal;
+                    return false;
                 }
                 
                 private static void _UnitsOnOrder_Validate(global::LightSwitchApplication.Product e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -682,8 +674,7 @@ namespace LightSwitchApplication
                 
                 private static bool _ReorderLevel_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
                 {
-                    bool retVal = false;
-                    return retVal;
+                    return false;
                 }
                 
                 private static void _ReorderLevel_Validate(global::LightSwitchApplication.Product e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -711,8 +702,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Discontinued_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
                 {
-                    bool retVal = false;
-                    return retVal;
+                    return false;
                 }
                 
                 private static void _Discontinued_Validate(global::LightSwitchApplication.Product e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -740,8 +730,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Category_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
                 {
-                    bool retVal = false;
-                    return retVal;
+                    return false;
                 }
                 
                 private static void _Category_Validate(global::LightSwitchApplication.Product e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder results)

@@ -154,8 +154,7 @@ namespace LightSwitchApplication
 
             private static bool __Category_AllowSaveWithErrors(Category e)
             {
-                bool __result = false;
-                return __result;
+                return false;
             }
 
             static DetailsClass()
@@ -275,8 +274,7 @@ namespace LightSwitchApplication
 
                 private static bool _CategoryID_ComputeIsReadOnly(Category e)
                 {
-                    bool isReadOnly = false;
-                    return isReadOnly;
+                    return false;
                 }
 
                 private static void _CategoryID_Validate(Category e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -299,8 +297,7 @@ namespace LightSwitchApplication
 
                 private static bool _CategoryName_ComputeIsReadOnly(Category e)
                 {
-                    bool isReadOnly = false;
-                    return isReadOnly;
+                    return false;
                 }
 
                 private static void _CategoryName_Validate(Category e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -328,8 +325,7 @@ namespace LightSwitchApplication
 
                 private static bool _Description_ComputeIsReadOnly(Category e)
                 {
-                    bool isReadOnly = false;
-                    return isReadOnly;
+                    return false;
                 }
 
                 private static void _Description_Validate(Category e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -357,8 +353,7 @@ namespace LightSwitchApplication
 
                 private static bool _Picture_ComputeIsReadOnly(Category e)
                 {
-                    bool isReadOnly = false;
-                    return isReadOnly;
+                    return false;
                 }
 
                 private static void _Picture_Validate(Category e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
