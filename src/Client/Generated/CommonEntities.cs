@@ -19,7 +19,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((DataWorkspace)(((global::Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<global::Microsoft.LightSwitch.Framework.EntitySet<global::LightSwitchApplication.Employee>, global::Microsoft.LightSwitch.Details.Framework.EntitySetDetails<global::LightSwitchApplication.Employee>>)(((global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<global::LightSwitchApplication.Employee, global::LightSwitchApplication.Employee.DetailsClass>)(this.Details)).EntitySet)).Details.DataService.Details.DataWorkspace)); 
+                return ((DataWorkspace)(this.Details.EntitySet.Details.DataService.Details.DataWorkspace)); 
             }
         }
         
@@ -1263,7 +1263,7 @@ namespace LightSwitchApplication
                 
                 static private global::System.Collections.Generic.IEnumerable<global::LightSwitchApplication.Employee> _Employees_GetReferencedEntities(global::LightSwitchApplication.Employee.DetailsClass d)
                 {
-                    return ((global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<LightSwitchApplication.Employee, LightSwitchApplication.Employee.DetailsClass>)(d)).GetReferencedEntities<global::LightSwitchApplication.Employee, LightSwitchApplication.Employee.DetailsClass>(LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Employees, ref d._Employees); 
+                    return d.GetReferencedEntities<global::LightSwitchApplication.Employee, LightSwitchApplication.Employee.DetailsClass>(LightSwitchApplication.Employee.DetailsClass.PropertySetProperties.Employees, ref d._Employees); 
                 }
                 
                 static private System.Collections.IEnumerable _Employees_GetEntityCollection(LightSwitchApplication.Employee.DetailsClass d)

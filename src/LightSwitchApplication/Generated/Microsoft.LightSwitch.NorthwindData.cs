@@ -30,8 +30,8 @@ namespace LightSwitchApplication
         /// </summary>
         public global::LightSwitchApplication.Employee Employees_Single(global::System.Nullable<int> EmployeeID)
         {
-            return ((global::Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<NorthwindData, DetailsClass, global::LightSwitchApplication.Employee>)this.Details.Methods.Employees_Single.CreateInvocation(new object[] {
-                        EmployeeID}))
+            return this.Details.Methods.Employees_Single.CreateInvocation(new object[] {
+                        EmployeeID})
                     .Execute(); // Invoke API-surface public method
         }
         
@@ -40,8 +40,8 @@ namespace LightSwitchApplication
         /// </summary>
         public global::LightSwitchApplication.Employee Employees_SingleOrDefault(global::System.Nullable<int> EmployeeID)
         {
-            return ((global::Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<NorthwindData, DetailsClass, global::LightSwitchApplication.Employee>)this.Details.Methods.Employees_SingleOrDefault.CreateInvocation(new object[] {
-                        EmployeeID}))
+            return this.Details.Methods.Employees_SingleOrDefault.CreateInvocation(new object[] {
+                        EmployeeID})
                     .Execute(); // Invoke API-surface public method
         }
         
