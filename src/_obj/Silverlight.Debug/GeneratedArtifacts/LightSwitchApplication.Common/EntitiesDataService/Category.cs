@@ -123,7 +123,7 @@ namespace LightSwitchApplication
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
-        public sealed new class DetailsClass : Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Category, Category.DetailsClass, Category.DetailsClass.IImplementation, Category.DetailsClass.PropertySet, Microsoft.LightSwitch.Details.Framework.EntityCommandSet<Category, Category.DetailsClass>, Microsoft.LightSwitch.Details.Framework.EntityMethodSet<Category, Category.DetailsClass>>
+        public sealed class DetailsClass : Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Category, Category.DetailsClass, Category.DetailsClass.IImplementation, Category.DetailsClass.PropertySet, Microsoft.LightSwitch.Details.Framework.EntityCommandSet<Category, Category.DetailsClass>, Microsoft.LightSwitch.Details.Framework.EntityMethodSet<Category, Category.DetailsClass>>
         {
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
             private static readonly Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Category, Category.DetailsClass>.Entry __CategoryEntry = new Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Category, Category.DetailsClass>.Entry(new System.Func<EntitySet<Category>, Category>(__Category_CreateNew), new System.Action<Category>(__Category_Created), new System.Func<Category, bool>(__Category_AllowSaveWithErrors));
@@ -198,7 +198,7 @@ namespace LightSwitchApplication
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
-            public sealed new class PropertySet : Microsoft.LightSwitch.Details.Framework.Base.EntityPropertySet<Category, Category.DetailsClass>
+            public sealed class PropertySet : Microsoft.LightSwitch.Details.Framework.Base.EntityPropertySet<Category, Category.DetailsClass>
             {
                 [System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 public PropertySet() : 
