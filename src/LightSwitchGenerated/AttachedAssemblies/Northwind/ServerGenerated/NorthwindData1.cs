@@ -152,21 +152,21 @@ namespace LightSwitchApplication
 
 				[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 				public static readonly CreateScalarQueryMethod<NorthwindData1, NorthwindData1.DetailsClass, Product>.Entry Products_SingleOrDefault = new CreateScalarQueryMethod<NorthwindData1, NorthwindData1.DetailsClass, Product>.Entry("Products_SingleOrDefault", new DetailsStub<NorthwindData1.DetailsClass, CreateScalarQueryMethod<NorthwindData1, NorthwindData1.DetailsClass, Product>.Data>(DetailsClass.MethodSetProperties._Products_SingleOrDefault_Stub));
-				private static void _Categories_Single_Stub(DetailsCallback<NorthwindData1.DetailsClass, CreateScalarQueryMethod<NorthwindData1, NorthwindData1.DetailsClass, Category>.Data> c, NorthwindData1.DetailsClass d, object sf)
+				private static void _Categories_Single_Stub(DetailsCallback<NorthwindData1.DetailsClass, CreateScalarQueryMethod<NorthwindData1, NorthwindData1.DetailsClass, Category>.Data> callback, NorthwindData1.DetailsClass details, object state)
 				{
-					c(d, ref d._Categories_Single, sf);
+					callback(details, ref details._Categories_Single, state);
 				}
-				private static void _Categories_SingleOrDefault_Stub(DetailsCallback<NorthwindData1.DetailsClass, CreateScalarQueryMethod<NorthwindData1, NorthwindData1.DetailsClass, Category>.Data> c, NorthwindData1.DetailsClass d, object sf)
+				private static void _Categories_SingleOrDefault_Stub(DetailsCallback<NorthwindData1.DetailsClass, CreateScalarQueryMethod<NorthwindData1, NorthwindData1.DetailsClass, Category>.Data> callback, NorthwindData1.DetailsClass details, object state)
 				{
-					c(d, ref d._Categories_SingleOrDefault, sf);
+					callback(details, ref details._Categories_SingleOrDefault, state);
 				}
-				private static void _Products_Single_Stub(DetailsCallback<NorthwindData1.DetailsClass, CreateScalarQueryMethod<NorthwindData1, NorthwindData1.DetailsClass, Product>.Data> c, NorthwindData1.DetailsClass d, object sf)
+				private static void _Products_Single_Stub(DetailsCallback<NorthwindData1.DetailsClass, CreateScalarQueryMethod<NorthwindData1, NorthwindData1.DetailsClass, Product>.Data> callback, NorthwindData1.DetailsClass details, object state)
 				{
-					c(d, ref d._Products_Single, sf);
+					callback(details, ref details._Products_Single, state);
 				}
-				private static void _Products_SingleOrDefault_Stub(DetailsCallback<NorthwindData1.DetailsClass, CreateScalarQueryMethod<NorthwindData1, NorthwindData1.DetailsClass, Product>.Data> c, NorthwindData1.DetailsClass d, object sf)
+				private static void _Products_SingleOrDefault_Stub(DetailsCallback<NorthwindData1.DetailsClass, CreateScalarQueryMethod<NorthwindData1, NorthwindData1.DetailsClass, Product>.Data> callback, NorthwindData1.DetailsClass details, object state)
 				{
-					c(d, ref d._Products_SingleOrDefault, sf);
+					callback(details, ref details._Products_SingleOrDefault, state);
 				}
 			}
 
@@ -178,13 +178,13 @@ namespace LightSwitchApplication
 
 				[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 				public static readonly DataServiceEntitySetProperty<NorthwindData1, NorthwindData1.DetailsClass, Product>.Entry Products = new DataServiceEntitySetProperty<NorthwindData1, NorthwindData1.DetailsClass, Product>.Entry("Products", new DetailsStub<NorthwindData1.DetailsClass, DataServiceEntitySetProperty<NorthwindData1, NorthwindData1.DetailsClass, Product>.Data>(DetailsClass.PropertySetProperties._Products_Stub));
-				private static void _Categories_Stub(DetailsCallback<NorthwindData1.DetailsClass, DataServiceEntitySetProperty<NorthwindData1, NorthwindData1.DetailsClass, Category>.Data> c, NorthwindData1.DetailsClass d, object sf)
+				private static void _Categories_Stub(DetailsCallback<NorthwindData1.DetailsClass, DataServiceEntitySetProperty<NorthwindData1, NorthwindData1.DetailsClass, Category>.Data> callback, NorthwindData1.DetailsClass details, object state)
 				{
-					c(d, ref d._Categories, sf);
+					callback(details, ref details._Categories, state);
 				}
-				private static void _Products_Stub(DetailsCallback<NorthwindData1.DetailsClass, DataServiceEntitySetProperty<NorthwindData1, NorthwindData1.DetailsClass, Product>.Data> c, NorthwindData1.DetailsClass d, object sf)
+				private static void _Products_Stub(DetailsCallback<NorthwindData1.DetailsClass, DataServiceEntitySetProperty<NorthwindData1, NorthwindData1.DetailsClass, Product>.Data> callback, NorthwindData1.DetailsClass details, object state)
 				{
-					c(d, ref d._Products, sf);
+					callback(details, ref details._Products, state);
 				}
 			}
 		}

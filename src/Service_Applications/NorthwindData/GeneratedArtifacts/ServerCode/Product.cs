@@ -476,9 +476,9 @@ namespace LightSwitchApplication
                         _Category_OnValueChanged);
                 }
                 
-                private static void _ProductID_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, int>.Data> original, Product.DetailsClass details, object @this)
+                private static void _ProductID_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, int>.Data> original, Product.DetailsClass details, object state)
                 {
-                    original.Invoke(details, ref details._ProductID, @this);
+                    original.Invoke(details, ref details._ProductID, state);
                 }
                 
                 private static bool _ProductID_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
@@ -499,9 +499,9 @@ namespace LightSwitchApplication
                 {
                 }
                 
-                private static void _ProductName_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, string>.Data> original, Product.DetailsClass details, object @this)
+                private static void _ProductName_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, string>.Data> original, Product.DetailsClass details, object state)
                 {
-                    original.Invoke(details, ref details._ProductName, @this);
+                    original.Invoke(details, ref details._ProductName, state);
                 }
                 
                 private static bool _ProductName_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
@@ -527,9 +527,9 @@ namespace LightSwitchApplication
                 {
                 }
                 
-                private static void _SupplierID_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, System.Nullable<int>>.Data> original, Product.DetailsClass details, object @this)
+                private static void _SupplierID_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, System.Nullable<int>>.Data> original, Product.DetailsClass details, object state)
                 {
-                    original.Invoke(details, ref details._SupplierID, @this);
+                    original.Invoke(details, ref details._SupplierID, state);
                 }
                 
                 private static bool _SupplierID_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
@@ -555,9 +555,9 @@ namespace LightSwitchApplication
                 {
                 }
                 
-                private static void _QuantityPerUnit_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, string>.Data> original, Product.DetailsClass details, object @this)
+                private static void _QuantityPerUnit_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, string>.Data> original, Product.DetailsClass details, object state)
                 {
-                    original.Invoke(details, ref details._QuantityPerUnit, @this);
+                    original.Invoke(details, ref details._QuantityPerUnit, state);
                 }
                 
                 private static bool _QuantityPerUnit_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
@@ -583,9 +583,9 @@ namespace LightSwitchApplication
                 {
                 }
                 
-                private static void _UnitPrice_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, System.Nullable<decimal>>.Data> original, Product.DetailsClass details, object @this)
+                private static void _UnitPrice_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, System.Nullable<decimal>>.Data> original, Product.DetailsClass details, object state)
                 {
-                    original.Invoke(details, ref details._UnitPrice, @this);
+                    original.Invoke(details, ref details._UnitPrice, state);
                 }
                 
                 private static bool _UnitPrice_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
@@ -611,9 +611,9 @@ namespace LightSwitchApplication
                 {
                 }
                 
-                private static void _UnitsInStock_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, System.Nullable<short>>.Data> original, Product.DetailsClass details, object @this)
+                private static void _UnitsInStock_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, System.Nullable<short>>.Data> original, Product.DetailsClass details, object state)
                 {
-                    original.Invoke(details, ref details._UnitsInStock, @this);
+                    original.Invoke(details, ref details._UnitsInStock, state);
                 }
                 
                 private static bool _UnitsInStock_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
@@ -639,9 +639,9 @@ namespace LightSwitchApplication
                 {
                 }
                 
-                private static void _UnitsOnOrder_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, System.Nullable<short>>.Data> original, Product.DetailsClass details, object @this)
+                private static void _UnitsOnOrder_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, System.Nullable<short>>.Data> original, Product.DetailsClass details, object state)
                 {
-                    original.Invoke(details, ref details._UnitsOnOrder, @this);
+                    original.Invoke(details, ref details._UnitsOnOrder, state);
                 }
                 
                 private static bool _UnitsOnOrder_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
@@ -667,9 +667,9 @@ namespace LightSwitchApplication
                 {
                 }
                 
-                private static void _ReorderLevel_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, System.Nullable<short>>.Data> original, Product.DetailsClass details, object @this)
+                private static void _ReorderLevel_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, System.Nullable<short>>.Data> original, Product.DetailsClass details, object state)
                 {
-                    original.Invoke(details, ref details._ReorderLevel, @this);
+                    original.Invoke(details, ref details._ReorderLevel, state);
                 }
                 
                 private static bool _ReorderLevel_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
@@ -695,9 +695,9 @@ namespace LightSwitchApplication
                 {
                 }
                 
-                private static void _Discontinued_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, bool>.Data> original, Product.DetailsClass details, object @this)
+                private static void _Discontinued_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Product, Product.DetailsClass, bool>.Data> original, Product.DetailsClass details, object state)
                 {
-                    original.Invoke(details, ref details._Discontinued, @this);
+                    original.Invoke(details, ref details._Discontinued, state);
                 }
                 
                 private static bool _Discontinued_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
@@ -723,9 +723,9 @@ namespace LightSwitchApplication
                 {
                 }
                 
-                private static void _Category_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<Product, Product.DetailsClass, global::LightSwitchApplication.Category>.Data> original, Product.DetailsClass details, object @this)
+                private static void _Category_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Product.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<Product, Product.DetailsClass, global::LightSwitchApplication.Category>.Data> original, Product.DetailsClass details, object state)
                 {
-                    original.Invoke(details, ref details._Category, @this);
+                    original.Invoke(details, ref details._Category, state);
                 }
                 
                 private static bool _Category_ComputeIsReadOnly(global::LightSwitchApplication.Product e)
